@@ -7,6 +7,7 @@ using System.Web;
 using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.Web.Core;
 using Plf.Ramco.WebCallout.Interface;
+using Ramco.VW.RT.State;
 
     namespace IlboScreens
 {
