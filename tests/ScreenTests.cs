@@ -78,10 +78,13 @@ namespace IlboScreens.Tests
 			call.SetDataItem_Start(ref link, ref item, ref instance, ref value, ref d); call.SetDataItem_Start(ref link, ref item, ref instance, ref value, ref h);
 			call.SetDataItem_End(ref link, ref item, ref instance, ref value, ref d); call.SetDataItem_End(ref link, ref item, ref instance, ref value, ref h);
 			call.SetDataItem_ErrHdlr(ref link, ref item, ref instance, ref value, ref d, ref ex); call.SetDataItem_ErrHdlr(ref link, ref item, ref instance, ref value, ref h, ref ex);
-			Assert.Equal("", ilbo.GetDataItem(link, item, instance));
-			Assert.Equal("", call.GetDataItem_Start(ref link, ref item, ref instance, ref d) + call.GetDataItem_Start(ref link, ref item, ref instance, ref h));
-			Assert.Equal("", call.GetDataItem_End(ref link, ref item, ref instance, ref d) + call.GetDataItem_End(ref link, ref item, ref instance, ref h));
-			Assert.Equal("", call.GetDataItem_ErrHdlr(ref link, ref item, ref instance, ref d, ref ex) + call.GetDataItem_ErrHdlr(ref link, ref item, ref instance, ref h, ref ex));
+			Assert.All(new[]
+			{
+				ilbo.GetDataItem(link, item, instance),
+				call.GetDataItem_Start(ref link, ref item, ref instance, ref d), call.GetDataItem_Start(ref link, ref item, ref instance, ref h),
+				call.GetDataItem_End(ref link, ref item, ref instance, ref d), call.GetDataItem_End(ref link, ref item, ref instance, ref h),
+				call.GetDataItem_ErrHdlr(ref link, ref item, ref instance, ref d, ref ex), call.GetDataItem_ErrHdlr(ref link, ref item, ref instance, ref h, ref ex),
+			}, s => Assert.Equal("", s));
 			Assert.Equal(1, ilbo.GetDataItemInstances(link, item));
 			Assert.Equal(new long[] { 1, 1, 1, 1, 1, 1 }, new[]
 			{
@@ -176,7 +179,8 @@ namespace IlboScreens.Tests
 			Assert.Same(taskBefore, task);
 			Assert.Same(nodeBefore, node);
 			Assert.Equal("<screen />", node.OuterXml);
-			Assert.Equal("", context.GetDisplayURL(tab) + call.GetDisplayURL_Start(ref tab) + call.GetDisplayURL_End(ref tab) + call.GetDisplayURL_ErrHdlr(ref tab, ref ex));
+			Assert.All(new[] { context.GetDisplayURL(tab), call.GetDisplayURL_Start(ref tab), call.GetDisplayURL_End(ref tab), call.GetDisplayURL_ErrHdlr(ref tab, ref ex) },
+				u => Assert.Equal("", u));
 		}
 
 		[Theory, MemberData(nameof(Screens))]
