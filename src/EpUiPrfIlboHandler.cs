@@ -1409,8 +1409,7 @@ namespace IlboScreens
         }
 
         /// <summary>
-        /// Logs with the PreProcess1 label and code ILBO0011, not the PreProcess2 pair, so messages
-        /// from this stage read as PreProcess1 in the session list.
+        /// Logs with the PreProcess2 label and code ILBO0012, like the other PreProcess2 stages.
         /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
@@ -1420,7 +1419,7 @@ namespace IlboScreens
             }
             catch(System.Exception xx)
             {
-                FillMessageObject("EpUiPrfIlboHandler : PreProcess1()", "ILBO0011", xx.Message);
+                FillMessageObject("EpUiPrfIlboHandler : PreProcess2()", "ILBO0012", xx.Message);
                 throw new System.Exception(xx.Message, xx);
             }
         }
@@ -1433,7 +1432,7 @@ namespace IlboScreens
             }
             catch(System.Exception xx)
             {
-                FillMessageObject("EpUiPrfIlboHandler : PreProcess1()", "ILBO0011", xx.Message);
+                FillMessageObject("EpUiPrfIlboHandler : PreProcess2()", "ILBO0012", xx.Message);
                 throw new System.Exception(xx.Message, xx);
             }
         }
@@ -1491,8 +1490,7 @@ namespace IlboScreens
         }
 
         /// <summary>
-        /// PreProcess3 stages log with ILBO0013, except the After_ExecuteService pair, which uses
-        /// the PreProcess1 code.
+        /// PreProcess3 stages log with ILBO0013.
         /// </summary>
         public bool PreProcess3_Start(ref Dictionary<string, object> htContextItems)
         {
@@ -1521,8 +1519,7 @@ namespace IlboScreens
         }
 
         /// <summary>
-        /// Logs with the PreProcess1 label and code ILBO0011, so errors from this stage appear
-        /// under PreProcess1.
+        /// Logs with the PreProcess3 label and code ILBO0013, like the other PreProcess3 stages.
         /// </summary>
         public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
@@ -1532,7 +1529,7 @@ namespace IlboScreens
             }
             catch(System.Exception xx)
             {
-                FillMessageObject("EpUiPrfIlboHandler : PreProcess1()", "ILBO0011", xx.Message);
+                FillMessageObject("EpUiPrfIlboHandler : PreProcess3()", "ILBO0013", xx.Message);
                 throw new System.Exception(xx.Message, xx);
             }
         }
@@ -1545,7 +1542,7 @@ namespace IlboScreens
             }
             catch(System.Exception xx)
             {
-                FillMessageObject("EpUiPrfIlboHandler : PreProcess1()", "ILBO0011", xx.Message);
+                FillMessageObject("EpUiPrfIlboHandler : PreProcess3()", "ILBO0013", xx.Message);
                 throw new System.Exception(xx.Message, xx);
             }
         }

@@ -1237,8 +1237,7 @@ namespace IlboScreens
 			}
 		}
 	    /// <summary>
-	    /// This hook reports under the PreProcess1 label and code ILBO0011, not PreProcess2 and
-	    /// ILBO0012, so its messages cannot be told apart from PreProcess1 failures.
+	    /// This hook reports under the PreProcess2 label and code ILBO0012.
 	    /// </summary>
 	    public bool PreProcess2_After_ExecuteService(ref Dictionary<string, Object> htContextItems)
         {
@@ -1248,7 +1247,7 @@ namespace IlboScreens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("flvwtsngadl : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("flvwtsngadl : PreProcess2()", "ILBO0012", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -1260,7 +1259,7 @@ namespace IlboScreens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("flvwtsngadl : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("flvwtsngadl : PreProcess2()", "ILBO0012", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -1337,8 +1336,7 @@ namespace IlboScreens
 			}
 		}
 	    /// <summary>
-	    /// This hook reports under the PreProcess1 label and code ILBO0011, not PreProcess3 and
-	    /// ILBO0013.
+	    /// This hook reports under the PreProcess3 label and code ILBO0013.
 	    /// </summary>
 	    public bool PreProcess3_After_ExecuteService(ref Dictionary<string, Object> htContextItems)
         {
@@ -1348,7 +1346,7 @@ namespace IlboScreens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("flvwtsngadl : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("flvwtsngadl : PreProcess3()", "ILBO0013", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -1360,7 +1358,7 @@ namespace IlboScreens
 			}
 			catch(Exception ex)
 			{
-				FillMessageObject("flvwtsngadl : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("flvwtsngadl : PreProcess3()", "ILBO0013", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}

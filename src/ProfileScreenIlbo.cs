@@ -2002,7 +2002,7 @@ namespace IlboScreens
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("flvwtlogadl8 : " + "PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("flvwtlogadl8 : " + "PreProcess2()", "ILBO0012", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -2019,7 +2019,7 @@ namespace IlboScreens
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("flvwtlogadl8 : " + "PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("flvwtlogadl8 : " + "PreProcess2()", "ILBO0012", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -2140,7 +2140,7 @@ namespace IlboScreens
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("flvwtlogadl8 : " + "PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("flvwtlogadl8 : " + "PreProcess3()", "ILBO0013", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -2157,7 +2157,7 @@ namespace IlboScreens
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("flvwtlogadl8 : " + "PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("flvwtlogadl8 : " + "PreProcess3()", "ILBO0013", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}

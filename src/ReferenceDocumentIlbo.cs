@@ -1388,9 +1388,8 @@ using Ramco.VW.RT.State;
             }
             catch (Exception ex)
             {
-                // This stage of PreProcess2 reports itself as PreProcess1 with code ILBO0011, so
-                // in the session messages its errors look like PreProcess1 errors.
-                FillMessageObject("flvwtlrefdoc : PreProcess1()", "ILBO0011", ex.Message);
+                // This stage of PreProcess2 reports itself as PreProcess2 with code ILBO0012.
+                FillMessageObject("flvwtlrefdoc : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1402,7 +1401,7 @@ using Ramco.VW.RT.State;
             }
             catch (Exception ex)
             {
-                FillMessageObject("flvwtlrefdoc : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("flvwtlrefdoc : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1487,9 +1486,8 @@ using Ramco.VW.RT.State;
             }
             catch (Exception ex)
             {
-                // This stage of PreProcess3 also reports itself as PreProcess1 with code ILBO0011,
-                // not PreProcess3 with ILBO0013.
-                FillMessageObject("flvwtlrefdoc : PreProcess1()", "ILBO0011", ex.Message);
+                // This stage of PreProcess3 reports itself as PreProcess3 with code ILBO0013.
+                FillMessageObject("flvwtlrefdoc : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1501,7 +1499,7 @@ using Ramco.VW.RT.State;
             }
             catch (Exception ex)
             {
-                FillMessageObject("flvwtlrefdoc : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("flvwtlrefdoc : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

@@ -1688,8 +1688,7 @@ namespace IlboScreens
         }
 
         /// <summary>
-        /// Failures in this stage are reported under the PreProcess1 label and code ILBO0011, not
-        /// PreProcess2's ILBO0012.
+        /// Failures in this stage are reported under the PreProcess2 label and code ILBO0012.
         /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
@@ -1701,7 +1700,7 @@ namespace IlboScreens
             }
             catch (Exception ex)
             {
-                FillMessageObject("flvwtlogmod : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("flvwtlogmod : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1716,7 +1715,7 @@ namespace IlboScreens
             }
             catch (Exception ex)
             {
-                FillMessageObject("flvwtlogmod : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("flvwtlogmod : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1816,8 +1815,7 @@ namespace IlboScreens
         }
 
         /// <summary>
-        /// Failures in this stage are reported under the PreProcess1 label and code ILBO0011, not
-        /// PreProcess3's ILBO0013.
+        /// Failures in this stage are reported under the PreProcess3 label and code ILBO0013.
         /// </summary>
         public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
@@ -1829,7 +1827,7 @@ namespace IlboScreens
             }
             catch (Exception ex)
             {
-                FillMessageObject("flvwtlogmod : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("flvwtlogmod : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1844,7 +1842,7 @@ namespace IlboScreens
             }
             catch (Exception ex)
             {
-                FillMessageObject("flvwtlogmod : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("flvwtlogmod : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

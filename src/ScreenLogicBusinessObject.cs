@@ -1403,8 +1403,8 @@ namespace IlboScreens
         }
         
         /// <summary>
-        /// This hook is part of the PreProcess2 set, but its message label and code name
-        /// PreProcess1 and ILBO0011. Messages from it are therefore grouped with PreProcess1.
+        /// This hook is part of the PreProcess2 set, and its message label and code name
+        /// PreProcess2 and ILBO0012.
         /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Dictionary<string,object> htContextItems)
         {
@@ -1414,7 +1414,7 @@ namespace IlboScreens
             }
             catch (Exception exp)
             {
-                FillMessageObject("flvwtlogadl3 : PreProcess1()", "ILBO0011", exp.Message);
+                FillMessageObject("flvwtlogadl3 : PreProcess2()", "ILBO0012", exp.Message);
                 throw new Exception(exp.Message, exp);
             }
         }
@@ -1426,7 +1426,7 @@ namespace IlboScreens
             }
             catch (Exception exp)
             {
-                FillMessageObject("flvwtlogadl3 : PreProcess1()", "ILBO0011", exp.Message);
+                FillMessageObject("flvwtlogadl3 : PreProcess2()", "ILBO0012", exp.Message);
                 throw new Exception(exp.Message, exp);
             }
         }
@@ -1507,8 +1507,8 @@ namespace IlboScreens
         }
         
         /// <summary>
-        /// This hook is part of the PreProcess3 set, but its message label and code name
-        /// PreProcess1 and ILBO0011, as in PreProcess2_After_ExecuteService.
+        /// This hook is part of the PreProcess3 set, and its message label and code name
+        /// PreProcess3 and ILBO0013.
         /// </summary>
         public bool PreProcess3_After_ExecuteService(ref Dictionary<string,object> htContextItems)
         {
@@ -1518,7 +1518,7 @@ namespace IlboScreens
             }
             catch (Exception exp)
             {
-                FillMessageObject("flvwtlogadl3 : PreProcess1()", "ILBO0011", exp.Message);
+                FillMessageObject("flvwtlogadl3 : PreProcess3()", "ILBO0013", exp.Message);
                 throw new Exception(exp.Message, exp);
             }
         }
@@ -1530,7 +1530,7 @@ namespace IlboScreens
             }
             catch (Exception exp)
             {
-                FillMessageObject("flvwtlogadl3 : PreProcess1()", "ILBO0011", exp.Message);
+                FillMessageObject("flvwtlogadl3 : PreProcess3()", "ILBO0013", exp.Message);
                 throw new Exception(exp.Message, exp);
             }
         }

@@ -1636,7 +1636,7 @@ namespace IlboScreens
             }
             catch (Exception exx)
             {
-                FillMessageObject("ScreenLogicIlbo : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("ScreenLogicIlbo : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1650,7 +1650,7 @@ namespace IlboScreens
             }
             catch (Exception exx)
             {
-                FillMessageObject("ScreenLogicIlbo : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("ScreenLogicIlbo : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1752,7 +1752,7 @@ namespace IlboScreens
             }
             catch (Exception exx)
             {
-                FillMessageObject("ScreenLogicIlbo : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("ScreenLogicIlbo : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1766,7 +1766,7 @@ namespace IlboScreens
             }
             catch (Exception exx)
             {
-                FillMessageObject("ScreenLogicIlbo : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("ScreenLogicIlbo : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }

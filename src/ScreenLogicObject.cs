@@ -1454,7 +1454,7 @@ namespace IlboScreens
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("ScreenLogicObject : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("ScreenLogicObject : PreProcess2()", "ILBO0012", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -1466,7 +1466,7 @@ namespace IlboScreens
             }
             catch (Exception ex)
             {
-                FillMessageObject("ScreenLogicObject : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("ScreenLogicObject : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1564,7 +1564,7 @@ namespace IlboScreens
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("ScreenLogicObject : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("ScreenLogicObject : PreProcess3()", "ILBO0013", ex.Message);
 				throw new Exception(ex.Message,ex);
 			}
 		}
@@ -1576,7 +1576,7 @@ namespace IlboScreens
             }
             catch (Exception ex)
             {
-                FillMessageObject("ScreenLogicObject : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("ScreenLogicObject : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

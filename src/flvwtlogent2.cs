@@ -1470,7 +1470,7 @@ namespace IlboScreens
             }
             catch (Exception ex)
             {
-                FillMessageObject("flvwtlogent2 : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("flvwtlogent2 : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1484,7 +1484,7 @@ namespace IlboScreens
             }
             catch (Exception ex)
             {
-                FillMessageObject("flvwtlogent2 : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("flvwtlogent2 : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1584,7 +1584,7 @@ namespace IlboScreens
             }
             catch (Exception ex)
             {
-                FillMessageObject("flvwtlogent2 : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("flvwtlogent2 : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1598,7 +1598,7 @@ namespace IlboScreens
             }
             catch (Exception ex)
             {
-                FillMessageObject("flvwtlogent2 : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("flvwtlogent2 : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
