@@ -145,7 +145,7 @@ namespace IlboScreens
         {
             try
             {
-                return (Int64)1;
+                return 1;
             }
             catch (Exception x)
             {
@@ -946,7 +946,7 @@ namespace IlboScreens
         {
             try
             {
-                return (Int64)1;
+                return 1;
             }
             catch (Exception x)
             {
@@ -959,7 +959,7 @@ namespace IlboScreens
         {
             try
             {
-                return (Int64)1;
+                return 1;
             }
             catch (Exception x)
             {
@@ -972,7 +972,7 @@ namespace IlboScreens
         {
             try
             {
-                return (Int64)1;
+                return 1;
             }
             catch (Exception x)
             {
@@ -985,7 +985,7 @@ namespace IlboScreens
         {
             try
             {
-                return (Int64)1;
+                return 1;
             }
             catch (Exception x)
             {
@@ -1001,7 +1001,7 @@ namespace IlboScreens
         {
             try
             {
-                return (Int64)1;
+                return 1;
             }
             catch (Exception x)
             {
@@ -1014,7 +1014,7 @@ namespace IlboScreens
         {
             try
             {
-                return (Int64)1;
+                return 1;
             }
             catch (Exception x)
             {
@@ -2275,7 +2275,7 @@ namespace IlboScreens
             try
             {
                 ISessionManager oSessionManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                IMessage oMessages = (IMessage)oSessionManager.GetMessageObject();
+                IMessage oMessages = oSessionManager.GetMessageObject();
                 // The arguments go in this order: error code, error text, then the method
                 // description. The empty string and "5" are passed unchanged for every message,
                 // whichever hook reports it.

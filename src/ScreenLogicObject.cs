@@ -2044,7 +2044,7 @@ namespace IlboScreens
                 ISessionManager SManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
                 // The session entry is cast to ISessionManager directly. If the stored object has
                 // another type, the cast throws and the outer catch drops the message.
-                IMessage objMessage = (IMessage)SManager.GetMessageObject();
+                IMessage objMessage = SManager.GetMessageObject();
 
                 //Add the message to Message Object
                 objMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");

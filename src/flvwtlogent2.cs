@@ -24,7 +24,7 @@ namespace IlboScreens
 		{
 			try
 			{
-				return (IControl)null;
+				return null;
 
 				
 				
@@ -220,7 +220,7 @@ namespace IlboScreens
 			try
 			{
 
-				return (Boolean)true;
+				return true;
 				
 			}	
 			catch(Exception ex)
@@ -654,7 +654,7 @@ namespace IlboScreens
 		{
 			try
 			{
-				return (IControl)null;
+				return null;
 			}	
 			catch(Exception ex)
 			{
@@ -667,7 +667,7 @@ namespace IlboScreens
 		{
 			try
 			{
-				return (IControl)null;
+				return null;
 			}	
 			catch(Exception ex)
 			{
@@ -680,7 +680,7 @@ namespace IlboScreens
 		{
 			try
 			{
-				return (IControl)null;
+				return null;
 			}	
 			catch(Exception ex)
 			{
@@ -693,7 +693,7 @@ namespace IlboScreens
 		{
 			try
 			{
-				return (IControl)null;
+				return null;
 			}	
 			catch(Exception ex)
 			{
@@ -706,7 +706,7 @@ namespace IlboScreens
 		{
 			try
 			{
-				return (IControl)null;
+				return null;
 			}	
 			catch(Exception ex)
 			{
@@ -719,7 +719,7 @@ namespace IlboScreens
 		{
 			try
 			{
-				return (IControl)null;
+				return null;
 			}	
 			catch(Exception ex)
 			{
